@@ -1,0 +1,112 @@
+namespace com.privilio.CxF3RM200Matches {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a partial date holding month, day and an optional time zone offset.
+/// </summary>
+public class c_gmonthday : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal c_gmonthday(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(c_gmonthday obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~c_gmonthday() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CxFModulePINVOKE.delete_c_gmonthday(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public c_gmonthday() : this(CxFModulePINVOKE.new_c_gmonthday__SWIG_0(), true) {
+  }
+
+  public c_gmonthday(string arg0) : this(CxFModulePINVOKE.new_c_gmonthday__SWIG_1(arg0), true) {
+  }
+
+  public static bool is_valid(string arg0) {
+    bool ret = CxFModulePINVOKE.c_gmonthday_is_valid(arg0);
+    if (CxFModulePINVOKE.SWIGPendingException.Pending) throw CxFModulePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string get_as_string() {
+    string ret = CxFModulePINVOKE.c_gmonthday_get_as_string(swigCPtr);
+    return ret;
+  }
+
+  public uint get_month() {
+    uint ret = CxFModulePINVOKE.c_gmonthday_get_month(swigCPtr);
+    return ret;
+  }
+
+  public uint get_day() {
+    uint ret = CxFModulePINVOKE.c_gmonthday_get_day(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// Offset is in total minutes; for example +05:30 gives 330.
+  /// </summary>
+  public int get_total_offset_mins() {
+    int ret = CxFModulePINVOKE.c_gmonthday_get_total_offset_mins(swigCPtr);
+    return ret;
+  }
+
+  public bool get_is_utc() {
+    bool ret = CxFModulePINVOKE.c_gmonthday_get_is_utc(swigCPtr);
+    return ret;
+  }
+
+  public void set_month(uint a_month) {
+    CxFModulePINVOKE.c_gmonthday_set_month(swigCPtr, a_month);
+  }
+
+  public void set_day(uint a_day) {
+    CxFModulePINVOKE.c_gmonthday_set_day(swigCPtr, a_day);
+  }
+
+  public void set_total_offset_mins(int a_off_mins) {
+    CxFModulePINVOKE.c_gmonthday_set_total_offset_mins(swigCPtr, a_off_mins);
+  }
+
+  /// <summary>
+  /// Hours and minutes are given separately; the minutes are unsigned, so a negative offset carries
+  /// its sign in the hours.
+  /// </summary>
+  public void set_offset_mins(int a_off_hours, uint a_off_mins) {
+    CxFModulePINVOKE.c_gmonthday_set_offset_mins(swigCPtr, a_off_hours, a_off_mins);
+  }
+
+  public void set_offset(int a_off_hours, uint a_off_mins) {
+    CxFModulePINVOKE.c_gmonthday_set_offset(swigCPtr, a_off_hours, a_off_mins);
+  }
+
+  /// <summary>
+  /// The UTC flag is stored apart from the offset minutes.
+  /// </summary>
+  public void set_is_utc(bool a_is_utc) {
+    CxFModulePINVOKE.c_gmonthday_set_is_utc(swigCPtr, a_is_utc);
+  }
+
+}
+
+}
