@@ -40,6 +40,9 @@ protected:
     ~c_datetime_base() = default;
 
 private:
+    // Reads ar_s into the fields, which start at zero; false when it isn't valid in this form.
+    bool read(const std::string& ar_s);
+
     const char* mc_form;
     int m_year = 0;
     unsigned m_month = 0, m_day = 0, m_hours = 0, m_mins = 0;
