@@ -169,16 +169,15 @@ lmx::elmx_error c_node::read(const pugi::xml_node& ar_node) {
         if (l_field.kind != 'l' && l_seen[i])
             return lmx::ELMX_REPEATED_ELEMENT;
         l_seen[i] = true;
+        mark(i);
         lmx::elmx_error l_error = lmx::ELMX_OK;
         if (l_field.kind == 't')
-            set_text(i, l_child.child_value());
-        else if (l_field.kind == 'd' && l_slot.date.set(l_child.child_value()))
-            mark(i);
-        else if (l_field.kind == 'd')
+            l_slot.text = l_child.child_value();
+        else if (l_field.kind == 'd' && !l_slot.date.set(l_child.child_value()))
             return lmx::ELMX_BAD_VALUE;
         else if (l_field.kind == 'o')
             l_error = object(i).read(l_child);
-        else
+        else if (l_field.kind == 'l')
             l_error = make_at(l_slot.nodes.size()).read(l_child);
         if (l_error != lmx::ELMX_OK)
             return l_error;

@@ -178,7 +178,9 @@ public class DocumentTests {
     Assert.Equal("X", decks.get_Fandeck(0).get_Id());
     string path = Path.GetTempFileName();
     Assert.Equal(elmx_error.ELMX_OK, decks.marshal(path));
-    Assert.Equal("N", new Fandecks(path, null).get_Fandeck(0).get_Name());
+    var written = new Fandecks(path, null);
+    Assert.Equal("N", written.get_Fandeck(0).get_Name());
+    GC.KeepAlive(written);
     Assert.Equal(elmx_error.ELMX_WRONG_ROOT, new Fandecks().unmarshal("<Matches/>", 10));
 
     var root = new RM200(Sample, Bytes(Sample), null);
@@ -191,6 +193,8 @@ public class DocumentTests {
     Assert.Equal(elmx_error.ELMX_OK, fromMemory.unmarshal(path));
     Assert.Equal("kitchen wall", fromMemory.get_Match(0).get_Text());
     GC.KeepAlive(root);
+    GC.KeepAlive(matches);
+    GC.KeepAlive(fromMemory);
   }
 
   [Fact]
@@ -254,13 +258,16 @@ public class DocumentTests {
   [Fact]
   public void NonAsciiNameSurvivesReadingAndWriting() {
     var deck = new Fandeck();
+    deck.set_Id("1");
     deck.set_Name("Blå – 色");
     var root = new RM200();
     root.get_Fandecks().append_Fandeck();
     root.get_Fandecks().assign_Fandeck(0, deck);
     string path = Path.GetTempFileName();
     root.marshal(path);
-    Assert.Equal("Blå – 色", new RM200(path, null).get_Fandecks().get_Fandeck(0).get_Name());
+    var read = new RM200(path, null);
+    Assert.Equal("Blå – 色", read.get_Fandecks().get_Fandeck(0).get_Name());
+    GC.KeepAlive(read);
   }
 
   [Fact]
