@@ -116,9 +116,9 @@ CXF_API void* new_c_any_info__SWIG_1(const char* ns, const char* name, const cha
 CXF_API void* new_c_any_info__SWIG_2(const char* name, const char* value) { CXF_NOT_NULL(name && value, nullptr); return new c_any_info("", name, value); }
 CXF_API void* new_c_any_info__SWIG_3(const char* value) { CXF_NOT_NULL(value, nullptr); return new c_any_info("", "", value); }
 CXF_API void delete_c_any_info(c_any_info* p) { delete p; }
-CXF_API char* c_any_info_get_namespace(c_any_info* p) { return cxf::to_cstr(p->get_namespace()); }
-CXF_API char* c_any_info_get_name(c_any_info* p) { return cxf::to_cstr(p->get_name()); }
-CXF_API char* c_any_info_get_value(c_any_info* p) { return cxf::to_cstr(p->get_value()); }
+CXF_API char* c_any_info_get_namespace(c_any_info* p) { return to_cstr(p->get_namespace()); }
+CXF_API char* c_any_info_get_name(c_any_info* p) { return to_cstr(p->get_name()); }
+CXF_API char* c_any_info_get_value(c_any_info* p) { return to_cstr(p->get_value()); }
 CXF_API void c_any_info_set_namespace(c_any_info* p, const char* a) { CXF_NOT_NULL(a, ); p->set_namespace(a); }
 CXF_API void c_any_info_set_name(c_any_info* p, const char* a) { CXF_NOT_NULL(a, ); p->set_name(a); }
 CXF_API void c_any_info_set_value(c_any_info* p, const char* a) { CXF_NOT_NULL(a, ); p->set_value(a); }
@@ -137,7 +137,7 @@ CXF_API void* new_c_pattern(const char* pattern) { return new c_pattern(str(patt
 CXF_API void delete_c_pattern(c_pattern* p) { delete p; }
 CXF_API int c_pattern_is_match__SWIG_0(c_pattern* p, const char* v) {
     CXF_NOT_NULL(v, 0);
-    if (!p->is_compiled()) { cxf::raise_application("c_pattern: the pattern doesn't compile"); return 0; }
+    if (!p->is_compiled()) { raise_application("c_pattern: the pattern doesn't compile"); return 0; }
     return p->is_match(v);
 }
 CXF_API void* new_c_pattern_null(const char* pattern) { return new c_pattern_null(str(pattern)); }
@@ -154,7 +154,7 @@ CXF_API void* new_c_datetime_base() { return new c_datetime_base(); }
     CXF_API void* new_##T##__SWIG_1(const char* text) { return new T(str(text)); } \
     CXF_API void delete_##T(T* p) { delete p; } \
     CXF_API int T##_is_valid(const char* text) { CXF_NOT_NULL(text, 0); return T::is_valid(text); } \
-    CXF_API char* T##_get_as_string(T* p) { return cxf::to_cstr(p->get_as_string()); } \
+    CXF_API char* T##_get_as_string(T* p) { return to_cstr(p->get_as_string()); } \
     CXF_API int T##_get_total_offset_mins(T* p) { return p->get_total_offset_mins(); } \
     CXF_API void T##_set_total_offset_mins(T* p, int a) { p->set_total_offset_mins(a); } \
     CXF_API void T##_set_offset_mins(T* p, int h, unsigned m) { p->set_offset_mins(h, m); } \
@@ -207,7 +207,7 @@ template <class T> static T* from_text(const char* a, const char* ac_message) {
     T* p = new T();
     if (p->set(a)) return p;
     delete p;
-    cxf::raise_application(ac_message);
+    raise_application(ac_message);
     return nullptr;
 }
 
@@ -222,7 +222,7 @@ CXF_API void* new_c_decimal__SWIG_7(double v) { return new c_decimal(v); }
 CXF_API void delete_c_decimal(c_decimal* p) { delete p; }
 CXF_API int c_decimal_is_valid(const char* a) { CXF_NOT_NULL(a, 0); return c_decimal::is_valid(a); }
 CXF_API void c_decimal_swap(c_decimal* p, c_decimal* a) { CXF_NOT_NULL(a, ); std::swap(*p, *a); }
-CXF_API char* c_decimal_get_as_string(c_decimal* p) { return cxf::to_cstr(p->get_as_string()); }
+CXF_API char* c_decimal_get_as_string(c_decimal* p) { return to_cstr(p->get_as_string()); }
 CXF_API int c_decimal_get_integral(c_decimal* p) { return p->get_integral(); }
 CXF_API void c_decimal_set_integral(c_decimal* p, int v) { p->set_integral(v); }
 CXF_API unsigned c_decimal_get_fractional(c_decimal* p, int n) { return p->get_fractional(n); }
@@ -241,7 +241,7 @@ CXF_API void* new_c_big_int__SWIG_2(const char* a) { return new c_big_int(str(a)
 CXF_API void* new_c_big_int__SWIG_4(int v) { return new c_big_int(v); }
 CXF_API void delete_c_big_int(c_big_int* p) { delete p; }
 CXF_API void c_big_int_swap(c_big_int* p, c_big_int* a) { CXF_NOT_NULL(a, ); std::swap(*p, *a); }
-CXF_API char* c_big_int_get_as_string(c_big_int* p) { return cxf::to_cstr(p->get_as_string()); }
+CXF_API char* c_big_int_get_as_string(c_big_int* p) { return to_cstr(p->get_as_string()); }
 CXF_API int c_big_int_get(c_big_int* p) { return p->get(); }
 CXF_API double c_big_int_get_as_float(c_big_int* p) { return p->get_as_float(); }
 
@@ -250,7 +250,7 @@ CXF_API void* new_c_duration__SWIG_0() { return new c_duration(); }
 CXF_API void* new_c_duration__SWIG_1(const char* a) { CXF_NOT_NULL(a, nullptr); return from_text<c_duration>(a, "c_duration: not a duration"); }
 CXF_API void delete_c_duration(c_duration* p) { delete p; }
 CXF_API int c_duration_is_valid__SWIG_0(const char* a) { return c_duration::is_valid(str(a)); }
-CXF_API char* c_duration_get_as_string(c_duration* p) { return cxf::to_cstr(p->get_as_string()); }
+CXF_API char* c_duration_get_as_string(c_duration* p) { return to_cstr(p->get_as_string()); }
 CXF_API int c_duration_get_is_neg(c_duration* p) { return p->get_is_neg(); }
 CXF_API unsigned c_duration_get_years(c_duration* p) { return p->get_years(); }
 CXF_API unsigned c_duration_get_months(c_duration* p) { return p->get_months(); }

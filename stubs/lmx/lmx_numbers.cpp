@@ -19,7 +19,7 @@ static unsigned long long clamped(const std::string& ar_digits, unsigned long lo
 }
 
 bool c_decimal::set(const std::string& ar_s) {
-    size_t l_start = ar_s.find_first_of("+-") == 0;
+    size_t l_start = !ar_s.empty() && (ar_s[0] == '+' || ar_s[0] == '-');
     size_t l_point = ar_s.find('.', l_start);
     std::string l_int = ar_s.substr(l_start, l_point - l_start);
     std::string l_frac = l_point == std::string::npos ? "" : ar_s.substr(l_point + 1);
@@ -54,7 +54,10 @@ int c_decimal::get_scaled(int a_scale) const {
 
 void c_decimal::set_scaled(int a_v, int a_scale) {
     std::string l_d = std::to_string(std::llabs(a_v));
-    if (a_scale < 0) l_d.append(size_t(-(long long)a_scale), '0'), a_scale = 0;
+    if (a_scale < 0) {
+        l_d.append(size_t(-(long long)a_scale), '0');
+        a_scale = 0;
+    }
     if (l_d.size() < size_t(a_scale)) l_d.insert(0, a_scale - l_d.size(), '0');
     set_parts(a_v < 0, l_d.substr(0, l_d.size() - a_scale), l_d.substr(l_d.size() - a_scale));
 }
@@ -94,15 +97,19 @@ bool c_duration::set(const std::string& ar_s) {
         *l_parts[i] = unsigned(l_n);
     }
     std::string l_s = l_m[8];
-    m_is_neg = l_m[1].length() > 0, m_secs = 0;
+    m_is_neg = l_m[1].length() > 0;
+    m_secs = 0;
     return l_s.empty() || std::from_chars(l_s.data(), l_s.data() + l_s.size(), m_secs).ec == std::errc();
 }
 
 std::string c_duration::get_as_string() const {
     std::string l_s = m_is_neg ? "-P" : "P", l_t;
     auto part = [](std::string& ar_s, unsigned a_v, char a_unit) { if (a_v) ar_s += std::to_string(a_v) + a_unit; };
-    part(l_s, m_years, 'Y'), part(l_s, m_months, 'M'), part(l_s, m_days, 'D');
-    part(l_t, m_hours, 'H'), part(l_t, m_mins, 'M');
+    part(l_s, m_years, 'Y');
+    part(l_s, m_months, 'M');
+    part(l_s, m_days, 'D');
+    part(l_t, m_hours, 'H');
+    part(l_t, m_mins, 'M');
     char l_buf[64];
     if (m_secs != 0) l_t.append(l_buf, std::to_chars(l_buf, l_buf + 64, m_secs, std::chars_format::fixed).ptr) += 'S';
     if (!l_t.empty() || l_s.back() == 'P') l_s += "T" + (l_t.empty() ? "0S" : l_t);
@@ -111,10 +118,14 @@ std::string c_duration::get_as_string() const {
 
 void c_duration::normalize() {
     float l_rest = std::fmod(m_secs, 60.0f);
-    m_mins += unsigned((m_secs - l_rest) / 60), m_secs = l_rest;
-    m_hours += m_mins / 60, m_mins %= 60;
-    m_days += m_hours / 24, m_hours %= 24;
-    m_years += m_months / 12, m_months %= 12;
+    m_mins += unsigned((m_secs - l_rest) / 60);
+    m_secs = l_rest;
+    m_hours += m_mins / 60;
+    m_mins %= 60;
+    m_days += m_hours / 24;
+    m_hours %= 24;
+    m_years += m_months / 12;
+    m_months %= 12;
 }
 
 bool c_binary::is_valid_base64(const std::string& ar_v) {
