@@ -183,8 +183,7 @@ lmx::elmx_error c_node::read(const pugi::xml_node& ar_node) {
             return l_error;
     }
     for (size_t i = 0; i < m_slots.size(); ++i) {
-        const c_field& l_field = mp_schema->fields[i];
-        if (l_field.required && (l_field.kind == 'l' ? m_slots[i].nodes.empty() : !l_seen[i]))
+        if (mp_schema->fields[i].required && !l_seen[i])
             return lmx::ELMX_MISSING_ITEM;
     }
     return lmx::ELMX_OK;
