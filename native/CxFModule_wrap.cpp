@@ -1,5 +1,5 @@
 // The exported entry points of libCxFModule.so, one per declaration in src/CxFModulePINVOKE.cs.
-// Objects pass as pointers; see ../../shared/DESIGN.md, "Interop conventions".
+// Objects pass as pointers.
 #include <cstring>
 #include <utility>
 
