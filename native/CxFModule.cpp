@@ -171,9 +171,13 @@ lmx::elmx_error c_node::read(const pugi::xml_node& ar_node) {
         l_seen[i] = true;
         mark(i);
         lmx::elmx_error l_error = lmx::ELMX_OK;
+        // All of the element's text, also where a comment or a CDATA section splits it.
+        std::string l_text;
+        for (pugi::xml_node l_part : l_child.children())
+            l_text += l_part.value();
         if (l_field.kind == 't')
-            l_slot.text = l_child.child_value();
-        else if (l_field.kind == 'd' && !l_slot.date.set(l_child.child_value()))
+            l_slot.text = l_text;
+        else if (l_field.kind == 'd' && !l_slot.date.set(l_text))
             return lmx::ELMX_BAD_VALUE;
         else if (l_field.kind == 'o')
             l_error = object(i).read(l_child);

@@ -26,6 +26,7 @@ public class DateTimeTests {
   [InlineData("date", "2024-02-29+05:30", "2024-02-29+05:30")]
   [InlineData("time", "23:59:59.2500-05:30", "23:59:59.25-05:30")]
   [InlineData("time", "08:00:00.000", "08:00:00")]
+  [InlineData("time", "23:59:59.9999999", "23:59:59.999996")]
   [InlineData("gday", "---31", "---31")]
   [InlineData("gmonth", "--12Z", "--12Z")]
   [InlineData("gmonthday", "--02-29", "--02-29")]

@@ -271,6 +271,14 @@ public class DocumentTests {
   }
 
   [Fact]
+  public void TextSplitByACommentOrCdataIsReadWhole() {
+    string xml = "<Fandecks><Fandeck Id='1'><Name>Classic<!-- x --> Interiors <![CDATA[& Co]]></Name></Fandeck></Fandecks>";
+    var decks = new Fandecks(xml, Bytes(xml), null);
+    Assert.Equal("Classic Interiors & Co", decks.get_Fandeck(0).get_Name());
+    GC.KeepAlive(decks);
+  }
+
+  [Fact]
   public void OrderGivenByTheDocumentIsKeptOnWriting() {
     var root = new RM200(Sample, Bytes(Sample), null);
     Fandeck second = root.get_Fandecks().get_Fandeck(1);

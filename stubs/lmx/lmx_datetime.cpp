@@ -2,6 +2,7 @@
 // value types.
 #include "lmx_datetime.h"
 
+#include <algorithm>
 #include <cctype>
 #include <cmath>
 #include <cstdio>
@@ -76,7 +77,8 @@ bool c_datetime_base::read(const std::string& ar_s) {
                 long l_fraction = 0;
                 if (!read_digits(ar_s, i, 1, 9, l_fraction))
                     return false;
-                m_secs = float(v + l_fraction / std::pow(10.0, double(i - l_start)));
+                // Under 60 also where the fraction rounds up to it as a float.
+                m_secs = std::min(float(v + l_fraction / std::pow(10.0, double(i - l_start))), std::nextafter(60.0f, 0.0f));
                 while (i < ar_s.size() && isdigit((unsigned char)ar_s[i]))
                     ++i;
             }
