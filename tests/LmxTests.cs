@@ -9,6 +9,7 @@ public class LmxTests {
     Assert.True(pattern.is_match("RM200"));
     Assert.False(pattern.is_match("xRM200"));
     Assert.False(pattern.is_match("RM200x"));
+    Assert.True(pattern.is_match("RM" + new string('2', 200000)));
   }
 
   [Fact]

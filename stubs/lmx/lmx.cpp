@@ -12,7 +12,9 @@ const char* elmx_error_name(elmx_error a_error) {
 
 c_pattern::c_pattern(const std::string& ar_pattern) {
     try {
-        m_regex.assign(ar_pattern);
+        // Matched state by state rather than by recursion per character, so a long value can't
+        // overflow the stack.
+        m_regex.assign(ar_pattern, std::regex::ECMAScript | std::regex_constants::__polynomial);
     } catch (const std::regex_error&) {
         m_compiled = false;
     }
