@@ -216,6 +216,9 @@ void c_node::write(pugi::xml_node ar_node) const {
     }
 }
 
+// Text of whitespace alone is kept, so that it reads back as it was written.
+const unsigned s_parse = pugi::parse_default | pugi::parse_ws_pcdata;
+
 // The outcome of reading a document whose root is ar_root; on failure this object is left empty.
 lmx::elmx_error c_node::load(bool a_read, bool a_parsed, const pugi::xml_node& ar_root) {
     reset();
@@ -230,14 +233,14 @@ lmx::elmx_error c_node::load(bool a_read, bool a_parsed, const pugi::xml_node& a
 
 lmx::elmx_error c_node::unmarshal(const std::string& ar_file_name) {
     pugi::xml_document l_document;
-    pugi::xml_parse_result l_result = l_document.load_file(ar_file_name.c_str());
+    pugi::xml_parse_result l_result = l_document.load_file(ar_file_name.c_str(), s_parse);
     bool l_read = l_result.status != pugi::status_file_not_found && l_result.status != pugi::status_io_error;
     return load(l_read, l_result, l_document.document_element());
 }
 
 lmx::elmx_error c_node::unmarshal(const char* ap_memory, size_t a_memory_size) {
     pugi::xml_document l_document;
-    pugi::xml_parse_result l_result = l_document.load_buffer(ap_memory, strnlen(ap_memory, a_memory_size));
+    pugi::xml_parse_result l_result = l_document.load_buffer(ap_memory, strnlen(ap_memory, a_memory_size), s_parse);
     return load(true, l_result, l_document.document_element());
 }
 

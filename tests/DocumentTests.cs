@@ -272,9 +272,9 @@ public class DocumentTests {
 
   [Fact]
   public void TextSplitByACommentOrCdataIsReadWhole() {
-    string xml = "<Fandecks><Fandeck Id='1'><Name>Classic<!-- x --> Interiors <![CDATA[& Co]]></Name></Fandeck></Fandecks>";
+    string xml = "<Fandecks><Fandeck Id='1'><Name>Classic<!-- x --> <![CDATA[& Co]]></Name></Fandeck></Fandecks>";
     var decks = new Fandecks(xml, Bytes(xml), null);
-    Assert.Equal("Classic Interiors & Co", decks.get_Fandeck(0).get_Name());
+    Assert.Equal("Classic & Co", decks.get_Fandeck(0).get_Name());
     GC.KeepAlive(decks);
   }
 
