@@ -173,8 +173,9 @@ lmx::elmx_error c_node::read(const pugi::xml_node& ar_node) {
         lmx::elmx_error l_error = lmx::ELMX_OK;
         // All of the element's text, also where a comment or a CDATA section splits it.
         std::string l_text;
-        for (pugi::xml_node l_part : l_child.children())
-            l_text += l_part.value();
+        if (l_field.kind == 't' || l_field.kind == 'd')
+            for (pugi::xml_node l_part : l_child.children())
+                l_text += l_part.value();
         if (l_field.kind == 't')
             l_slot.text = l_text;
         else if (l_field.kind == 'd' && !l_slot.date.set(l_text))
