@@ -52,7 +52,7 @@ void* to_bstr(const std::string& ar_s) {
     uint32_t l_bytes = uint32_t(l_text.size() * 2);
     char* l_block = static_cast<char*>(malloc(sizeof(void*) + l_bytes + 2));
     char* l_bstr = l_block + sizeof(void*);
-    memcpy(l_bstr - 4, &l_bytes, 4);
+    memcpy(l_bstr - sizeof l_bytes, &l_bytes, sizeof l_bytes);
     memcpy(l_bstr, l_text.c_str(), l_bytes + 2);
     return l_bstr;
 }

@@ -30,7 +30,7 @@ bool c_decimal::set(const std::string& ar_s) {
 
 // More than 1100 digits adds only zeros to a double. Infinity and NaN give 0.
 void c_decimal::set(double a_v, long long a_precision) {
-    char l_buf[1500], *l_end = l_buf + 1500;
+    char l_buf[1500], *l_end = l_buf + sizeof l_buf;
     auto l_r = a_precision < 0 ? std::to_chars(l_buf, l_end, a_v, std::chars_format::fixed)
                                : std::to_chars(l_buf, l_end, a_v, std::chars_format::fixed, int(std::min(a_precision, 1100LL)));
     if (!set(std::string(l_buf, l_r.ptr))) *this = c_decimal();
@@ -111,7 +111,7 @@ std::string c_duration::get_as_string() const {
     part(l_t, m_hours, 'H');
     part(l_t, m_mins, 'M');
     char l_buf[64];
-    if (m_secs != 0) l_t.append(l_buf, std::to_chars(l_buf, l_buf + 64, m_secs, std::chars_format::fixed).ptr) += 'S';
+    if (m_secs != 0) l_t.append(l_buf, std::to_chars(l_buf, l_buf + sizeof l_buf, m_secs, std::chars_format::fixed).ptr) += 'S';
     if (!l_t.empty() || l_s.back() == 'P') l_s += "T" + (l_t.empty() ? "0S" : l_t);
     return l_s;
 }
