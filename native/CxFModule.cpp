@@ -129,9 +129,8 @@ c_node& c_node::object(int a_field) {
 }
 
 c_node& c_node::assign(int a_field, const c_node& ar_v) {
-    c_node l_copy(ar_v);
     c_node& l_object = object(a_field);
-    l_object.swap(l_copy);
+    l_object = ar_v;
     mark(a_field);
     return l_object;
 }
